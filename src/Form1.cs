@@ -22,7 +22,7 @@ namespace WindowsApplication1
         {
             string[] myDatei = new string[2];
             myDatei[0] = TextBox1.Text;
-            System.IO.File.WriteAllLines(Application.StartupPath + @"\passanger.animated", myDatei);
+            System.IO.File.WriteAllLines(Application.StartupPath + "/passanger.animated", myDatei);
             ProgressBar1.Value = 100;
             Timer1.Start();
         }
@@ -31,7 +31,7 @@ namespace WindowsApplication1
         {
             try
             {
-                string[] lines = System.IO.File.ReadAllLines(Application.StartupPath + @"\passanger_set.txt");
+                string[] lines = System.IO.File.ReadAllLines(Application.StartupPath + "/passanger_set.txt");
                 foreach (string line in lines)
                     ListBox1.Items.Add(line);
             }
@@ -48,7 +48,7 @@ namespace WindowsApplication1
         {
             try
             {
-                TextBox1.Text = System.IO.File.ReadAllText(Application.StartupPath + @"\" + ListBox1.Text + ".txt");
+                TextBox1.Text = System.IO.File.ReadAllText(Application.StartupPath + "/" + ListBox1.Text + ".txt");
             }
             catch (Exception ex)
             {
