@@ -39,6 +39,7 @@ namespace WindowsApplication1
             var resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             GroupBox1 = new GroupBox();
             Button2 = new Button();
+            Button1 = new Button();
             TextBox1 = new TextBox();
             ListBox1 = new ListBox();
             Label1 = new Label();
@@ -75,6 +76,15 @@ namespace WindowsApplication1
             Button2.TabIndex = 2;
             Button2.Text = "Speichern...";
             Button2.UseVisualStyleBackColor = true;
+            // 
+            // Button1
+            // 
+            Button1.Location = new Point(264, 149);
+            Button1.Name = "Button1";
+            Button1.Size = new Size(83, 45);
+            Button1.TabIndex = 1;
+            Button1.Text = "Voll laden";
+            Button1.UseVisualStyleBackColor = true;
             // 
             // ListBox1
             // 
@@ -124,6 +134,7 @@ namespace WindowsApplication1
             Controls.Add(Label1);
             Controls.Add(ListBox1);
             Controls.Add(Button2);
+            Controls.Add(Button1);
             Controls.Add(GroupBox1);
             Icon = (Icon)resources.GetObject("$this.Icon");
             Name = "Form1";
@@ -136,6 +147,27 @@ namespace WindowsApplication1
 
         internal virtual GroupBox GroupBox1 { get; set; }
         internal virtual TextBox TextBox1 { get; set; }
+
+        private Button _Button1;
+
+        internal virtual Button Button1
+        {
+            get => _Button1;
+            set
+            {
+                System.EventHandler Button1_Click_delegate = Button1_Click;
+                if (_Button1 != null)
+                {
+                    _Button1.Click -= Button1_Click_delegate;
+                }
+
+                _Button1 = value;
+                if (_Button1 != null)
+                {
+                    _Button1.Click += Button1_Click_delegate;
+                }
+            }
+        }
 
         private Button _Button2;
 

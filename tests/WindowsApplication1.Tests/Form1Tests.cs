@@ -15,6 +15,7 @@ namespace WindowsApplication1.Tests
         {
             File.WriteAllLines(Path.Combine(Application.StartupPath, "passanger_set.txt"), new[] { "kurz", "lang" });
             File.WriteAllText(Path.Combine(Application.StartupPath, "kurz.txt"), "Kurze Vorlage");
+            File.WriteAllText(Path.Combine(Application.StartupPath, "voll.txt"), "Volle Vorlage");
             form = My.MyProject.Forms.Form1;
             form.Show();
         }
@@ -36,6 +37,14 @@ namespace WindowsApplication1.Tests
             form.ListBox1.SelectedItem = "kurz";
 
             Assert.Equal("Kurze Vorlage", form.TextBox1.Text);
+        }
+
+        [Fact]
+        public void Button1LoadsTheFullTemplate()
+        {
+            form.Button1.PerformClick();
+
+            Assert.Equal("Volle Vorlage", form.TextBox1.Text);
         }
 
         [Fact]
