@@ -15,16 +15,34 @@ namespace WindowsApplication1
 
         private void Button1_Click(object sender, EventArgs e)
         {
-            TextBox1.Text = System.IO.File.ReadAllText(Application.StartupPath + "/voll.txt");
+            try
+            {
+                TextBox1.Text = System.IO.File.ReadAllText(Application.StartupPath + "/voll.txt");
+            }
+            catch (Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+                Interaction.MsgBox("Vorlage nicht vorhanden!", Microsoft.VisualBasic.MsgBoxStyle.OkOnly);
+                ProjectData.ClearProjectError();
+            }
         }
 
         private void Button2_Click(object sender, EventArgs e)
         {
-            string[] myDatei = new string[2];
-            myDatei[0] = TextBox1.Text;
-            System.IO.File.WriteAllLines(Application.StartupPath + "/passanger.animated", myDatei);
-            ProgressBar1.Value = 100;
-            Timer1.Start();
+            try
+            {
+                string[] myDatei = new string[2];
+                myDatei[0] = TextBox1.Text;
+                System.IO.File.WriteAllLines(Application.StartupPath + "/passanger.animated", myDatei);
+                ProgressBar1.Value = 100;
+                Timer1.Start();
+            }
+            catch (Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+                Interaction.MsgBox("Something bad happend!", Microsoft.VisualBasic.MsgBoxStyle.OkOnly);
+                ProjectData.ClearProjectError();
+            }
         }
 
         private void Form1_Load(object sender, EventArgs e)

@@ -45,6 +45,15 @@ namespace WindowsApplication1.Tests
             form.Button1.PerformClick();
 
             Assert.Equal("Volle Vorlage", form.TextBox1.Text);
+
+            // Without voll.txt the click shows its message box, which the timer closes, and the preview stays.
+            File.Delete(Path.Combine(Application.StartupPath, "voll.txt"));
+            using (Timer closeBox = new Timer { Interval = 200, Enabled = true })
+            {
+                closeBox.Tick += (s, e) => Application.OpenForms.Cast<Form>().Last(f => f != form).Close();
+                form.Button1.PerformClick();
+            }
+            Assert.Equal("Volle Vorlage", form.TextBox1.Text);
         }
 
         [Fact]
