@@ -57,7 +57,7 @@ namespace WindowsApplication1.My {
             
             public global::WindowsApplication1.Form1 Form1 {
                 get {
-                    this.m_Form1 = ((global::WindowsApplication1.Form1)(Create__Instance__(this.m_Form1)));
+                    this.m_Form1 = Create__Instance__(this.m_Form1);
                     return this.m_Form1;
                 }
                 set {
@@ -102,7 +102,7 @@ namespace WindowsApplication1.My {
                 return Instance;
             }
             private static bool REM_SetProjectError(Exception exc) {
-                Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError((Exception)exc);
+                Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(exc);
                 return true;
             }
             
