@@ -87,7 +87,7 @@ namespace WindowsApplication1.My {
                     try {
                         return new T();
                     }
-                    catch (System.Reflection.TargetInvocationException ex) when (REM_SetProjectError(ex)) {
+                    catch (System.Reflection.TargetInvocationException ex) when (SetProjectError(ex)) {
                         if ((ex.InnerException != null)) {
                             throw new System.InvalidOperationException(global::Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_SeeInnerException", ex.InnerException.Message), ex.InnerException);
                         }
@@ -101,7 +101,7 @@ namespace WindowsApplication1.My {
                 }
                 return Instance;
             }
-            private static bool REM_SetProjectError(Exception exc) {
+            private static bool SetProjectError(Exception exc) {
                 Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(exc);
                 return true;
             }
